@@ -1,3 +1,5 @@
+using App.Grpc.Protobuf.Common.v1;
+using App.Grpc.Protobuf.Student.v1;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Server.Kestrel.Core;
@@ -7,6 +9,8 @@ using Microsoft.Extensions.DependencyInjection;
 var builder = WebApplication.CreateBuilder(args);
 builder.WebHost.ConfigureKestrel(kestrel => kestrel.ConfigureEndpointDefaults(endpoint => endpoint.Protocols = HttpProtocols.Http2));
 builder.Services.AddGrpc();
+builder.Services.AddSingleton<RecordStore>();
 
 var app = builder.Build();
+app.MapGrpcService<StudentService>();
 app.Run();
