@@ -1,4 +1,5 @@
 using App.Grpc.Protobuf.Common.v1;
+using App.Grpc.Protobuf.GuardianInfos.v1;
 using App.Grpc.Protobuf.Student.v1;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
@@ -13,4 +14,5 @@ builder.Services.AddSingleton<RecordStore>();
 
 var app = builder.Build();
 app.MapGrpcService<StudentService>();
+app.MapGrpcService<GuardianService>();
 app.Run();
