@@ -1,3 +1,4 @@
+using App.Grpc.Protobuf.Admission.v1;
 using App.Grpc.Protobuf.Common.v1;
 using App.Grpc.Protobuf.GuardianInfos.v1;
 using App.Grpc.Protobuf.Student.v1;
@@ -15,4 +16,5 @@ builder.Services.AddSingleton<RecordStore>();
 var app = builder.Build();
 app.MapGrpcService<StudentService>();
 app.MapGrpcService<GuardianService>();
+app.MapGrpcService<AdmissionService>();
 app.Run();
