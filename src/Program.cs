@@ -1,6 +1,7 @@
 using App.Grpc.Protobuf.Admission.v1;
 using App.Grpc.Protobuf.Common.v1;
 using App.Grpc.Protobuf.GuardianInfos.v1;
+using App.Grpc.Protobuf.Student.Disability.Type.v1;
 using App.Grpc.Protobuf.Student.v1;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
@@ -17,4 +18,5 @@ var app = builder.Build();
 app.MapGrpcService<StudentService>();
 app.MapGrpcService<GuardianService>();
 app.MapGrpcService<AdmissionService>();
+app.MapGrpcService<DisabilityTypeService>();
 app.Run();
