@@ -5,10 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-
-using App.Grpc.Protobuf.Common.v1.DTO;
-
-using App.Grpc.Protobuf.Student.Identification.v1.DTO;
 namespace App.Grpc.Protobuf.GuardianInfos.v1.DTO {
 
   /// <summary>Holder for reflection information generated from api/guardian/v1/guardian-dto.proto</summary>
